@@ -54,8 +54,10 @@ namespace App13
 
         public override void OnAdOpened()
         {
-           
-            // AdOpened is declared but this override never raises it.
+            if (AdOpened != null)
+            {
+                AdOpened();
+            }
             base.OnAdOpened();
         }
     }

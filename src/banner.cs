@@ -2,10 +2,6 @@ using Android.Gms.Ads;
 
 namespace App13
 {
- /// <summary>
- /// Of its events only faild is ever raised; the loaded, closed and opened overrides just call the
- /// base method.
- /// </summary>
  internal   class banner : AdListener
     {
         public delegate void AdLoadedEvent();
@@ -35,17 +31,28 @@ namespace App13
 
         public override void OnAdLoaded()
         {
+            if (AdLoaded != null)
+            {
+                AdLoaded();
+            }
             base.OnAdLoaded(); 
         }
 
         public override void OnAdClosed()
         {
+            if (AdClosed != null)
+            {
+                AdClosed();
+            }
             base.OnAdClosed();
         }
 
         public override void OnAdOpened()
         {
-        
+            if (AdOpened != null)
+            {
+                AdOpened();
+            }
             base.OnAdOpened();
         }
     }

@@ -14,5 +14,29 @@ namespace App13
             Assert.Same(ad, ad.CustomBuild());
             Assert.True(ad.IsLoaded);
         }
+
+        [Fact]
+        public void ListenersRaiseEachEventInOrder()
+        {
+            string log = "";
+            Adlistener a = new Adlistener();
+            a.AdLoaded += () => log += "a";
+            a.AdOpened += () => log += "b";
+            a.AdClosed += () => log += "c";
+            a.faild += () => log += "d";
+            banner b = new banner();
+            b.AdLoaded += () => log += "e";
+            b.AdOpened += () => log += "f";
+            b.AdClosed += () => log += "g";
+            b.faild += () => log += "h";
+            foreach (AdListener l in new AdListener[] { a, b })
+            {
+                l.OnAdLoaded();
+                l.OnAdOpened();
+                l.OnAdClosed();
+                l.OnAdFailedToLoad(0);
+            }
+            Assert.Equal("abcdefgh", log);
+        }
     }
 }
