@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Android.Content;
 using Android.Gms.Ads;
 using Xunit;
@@ -37,6 +39,15 @@ namespace App13
                 l.OnAdFailedToLoad(0);
             }
             Assert.Equal("abcdefgh", log);
+        }
+
+        [Fact]
+        public void StartShowsTheBannerThenTheInterstitial()
+        {
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            new MainActivity().PerformCreate(null);
+            Assert.Equal("Banner ad shown: ca-app-pub-3940256099942544/6300978111\nInterstitial ad shown: ca-app-pub-3940256099942544/1033173712\n", output.ToString());
         }
     }
 }
