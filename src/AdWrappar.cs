@@ -8,9 +8,9 @@ namespace App13
         /// <summary>
         /// Only creates the ad and sets its unit; nothing loads until CustomBuild is called.
         /// </summary>
-        public static InterstitialAd ConstructFullPageAdd(Context co,string UnitId)
+        public static InterstitialAd ConstructFullPageAdd(Context context,string UnitId)
         {
-            InterstitialAd ad = new InterstitialAd(co);
+            InterstitialAd ad = new InterstitialAd(context);
             ad.AdUnitId = UnitId;
             return ad;
         }
