@@ -19,9 +19,7 @@ namespace App13
         /// </summary>
         public static InterstitialAd CustomBuild(this InterstitialAd ad)
         {
-            AdRequest.Builder builder = new AdRequest.Builder();
-            var request = builder.Build();
-            ad.LoadAd(request);
+            ad.LoadAd(new AdRequest.Builder().Build());
             return ad;
         }  
     }
